@@ -8,10 +8,10 @@ namespace Dynamicweb.Rapido.Blocks.Components
         public string HelperName { get; set; }
         /// <summary>
         /// Looks for a method named "Render" plus the type name plus "Custom" on the passed
-        /// component, then one named "Render" plus the type name, then repeats for each base type.
+        /// helper, then one named "Render" plus the type name, then repeats for each base type.
         /// The first match is invoked with this instance, and its result is returned as a string.
         /// </summary>
-        public string Render(dynamic component)
+        public string Render(dynamic helper)
         {
             ComponentBase[] renderParameter = { this };
 
@@ -21,23 +21,23 @@ namespace Dynamicweb.Rapido.Blocks.Components
             //check if component is inherited from another components
             while (currentType != null && ((methodInfo == null) || currentType.BaseType != typeof(object)))
             {
-                methodInfo = component.GetType().GetMethod("Render" + currentType.Name + "Custom");
+                methodInfo = helper.GetType().GetMethod("Render" + currentType.Name + "Custom");
 
-                //if method inside controller not exists use system render method
+                //if method on the helper not exists use system render method
                 if (methodInfo != null)
                 {
                     // A custom helper wins over the standard one for the same type. Invoke passes
                     // this instance as the only argument.
-                    return methodInfo.Invoke(component, renderParameter).ToString();
+                    return methodInfo.Invoke(helper, renderParameter).ToString();
                 }
                 else
                 {
                     //render component
-                    methodInfo = component.GetType().GetMethod("Render" + currentType.Name);
+                    methodInfo = helper.GetType().GetMethod("Render" + currentType.Name);
 
                     if (methodInfo != null)
                     {
-                        return methodInfo.Invoke(component, renderParameter).ToString();
+                        return methodInfo.Invoke(helper, renderParameter).ToString();
                     }
                 }
 
