@@ -11,7 +11,7 @@ namespace Dynamicweb.Rapido.Blocks.Components.General
         /// <summary>
         /// Holds the template text until it is first read.
         /// </summary>
-        private System.Lazy<string> _template;
+        private Lazy<string> _template;
         private List<ButtonBase> Actions = new List<ButtonBase>();
 
         public string Id { get; set; }
