@@ -90,12 +90,4 @@ namespace Dynamicweb.Rapido.Blocks.Components.General
             FieldsList.Add(heading);
         }
     }
-
-    /// <summary>
-    /// Has no members of its own. Its own type name gives it a separate render helper.
-    /// </summary>
-    public class LeftNavigation : Navigation
-    {
-
-    }
 }
